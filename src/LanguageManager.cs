@@ -1986,11 +1986,11 @@ public class LanguageManager : MonoBehaviour
         // NullReferenceException.
         if (str != null)
         {
-            // The parameterless ToUpper follows the current thread culture, not the culture stored
-            // for the selected language. Upper-casing also happens before any placeholder
+            // ToUpper follows the culture stored for the selected language, not the device's thread
+            // culture. Upper-casing also happens before any placeholder
             // substitution a caller performs, so numbers inserted later are unaffected and the {0}
             // markers survive unchanged.
-            str = str.ToUpper();
+            str = str.ToUpper(GetCultureInfo(language));
         }
         return str;
     }

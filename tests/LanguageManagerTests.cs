@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -22,6 +23,19 @@ public class LanguageManagerTests
         {
             GameManager.settings.language = languages[i];
             Assert.Equal(play[i], LanguageManager.GetString(LanguageManager.eStrings.Play));
+        }
+
+        // The device's culture has its own casing rules (a Turkish one dots the capital I).
+        CultureInfo device = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+        try
+        {
+            GameManager.settings.language = Language.English;
+            Assert.Equal("SETTINGS", LanguageManager.GetString(LanguageManager.eStrings.Settings));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = device;
         }
     }
 
