@@ -12,9 +12,7 @@ public class LanguageManager : MonoBehaviour
 {
 	/// <summary>
 	/// The numeric value of each member is used directly as an array index into cultureInfo and
-	/// stringStore. The order here must therefore match the order of the cultures built in Start
-	/// and the literal j values (0 to 4) used for each language block. Reordering or inserting a
-	/// member shifts every language to the wrong row.
+	/// stringStore, whose rows Start fills by member name.
 	/// </summary>
 	public enum eLanguageSupported
 	{
@@ -437,10 +435,8 @@ public class LanguageManager : MonoBehaviour
         {
             stringStore[i] = new string[(int)eStrings.MaxStringsPerLanguage];
         }
-        // j selects the language row, and its literal value must equal the matching
-        // eLanguageSupported member. 0 is English, and the blocks below use 1 French, 2 Italian, 3
-        // German and 4 Spanish. A block written with the wrong j would overwrite another language.
-        int j = 0;
+        // j selects the language row of each block below.
+        int j = (int) eLanguageSupported.English;
         stringStore[j][(int)eStrings.Wave] = "Wave ";
         stringStore[j][(int)eStrings.W] = "W";
         stringStore[j][(int)eStrings.Unwounded] = "Unw";
@@ -742,8 +738,8 @@ public class LanguageManager : MonoBehaviour
 		stringStore[j][(int)eStrings.Credits9] = "and my wife Anna for her great support";
 		stringStore[j][(int)eStrings.TryThis] = "Try this";
         
-        // French block. j = 1 matches eLanguageSupported.French.
-        j = 1;
+        // French block.
+        j = (int) eLanguageSupported.French;
         stringStore[j][(int) eStrings.Wave] = "Vague ";
         stringStore[j][(int) eStrings.W] = "V";
         stringStore[j][(int) eStrings.Unwounded] = "Indemne";
@@ -1036,8 +1032,8 @@ public class LanguageManager : MonoBehaviour
         stringStore[j][(int) eStrings.Credits9] = "et ma femme Anna pour leur grand soutien";
         stringStore[j][(int) eStrings.TryThis] = "Essayer ce";
         
-        // Italian block. j = 2 matches eLanguageSupported.Italian.
-        j = 2;
+        // Italian block.
+        j = (int) eLanguageSupported.Italian;
         stringStore[j][(int) eStrings.Wave] = "Ondata ";
         stringStore[j][(int) eStrings.W] = "O";
         stringStore[j][(int) eStrings.Unwounded] = "Illeso";
@@ -1330,8 +1326,8 @@ public class LanguageManager : MonoBehaviour
         stringStore[j][(int) eStrings.Credits9] = "e mia moglie Anna per il loro grande sostegno";
         stringStore[j][(int) eStrings.TryThis] = "Provate questo";
         
-        // German block. j = 3 matches eLanguageSupported.German.
-        j = 3;
+        // German block.
+        j = (int) eLanguageSupported.German;
         stringStore[j][(int) eStrings.Wave] = "Horde ";
         stringStore[j][(int) eStrings.W] = "H";
         stringStore[j][(int) eStrings.Unwounded] = "Unverw";
@@ -1627,8 +1623,8 @@ public class LanguageManager : MonoBehaviour
         stringStore[j][(int) eStrings.Credits9] = "und meine Frau Anna für ihre große Unterstützung";
         stringStore[j][(int) eStrings.TryThis] = "Versuchen Sie dies";
 
-        // Spanish block. j = 4 matches eLanguageSupported.Spanish.
-        j = 4;
+        // Spanish block.
+        j = (int) eLanguageSupported.Spanish;
         stringStore[j][(int)eStrings.Wave] = "Horda ";
         stringStore[j][(int)eStrings.W] = "H";
         stringStore[j][(int)eStrings.Unwounded] = "Ileso";
